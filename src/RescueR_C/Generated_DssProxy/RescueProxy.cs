@@ -1,0 +1,6 @@
+namespace CS.Rescue.Proxy
+{
+    public class CSRescueServiceState
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CS.Rescue
+{
+    public class CSRescueServiceState
+    {
+    }
+}
