@@ -11,8 +11,8 @@ namespace Dss.Transforms.TransformCS
     /// </summary>
     public class Transforms : Microsoft.Dss.Core.Transforms.TransformBase
     {
-        static MyProxy.CSRescueServiceState _cachedInstance0 = new MyProxy.CSRescueServiceState();
-        static MyService.CSRescueServiceState _cachedInstance = new MyService.CSRescueServiceState();
+        static MyProxy.CSRescueServiceState _cachedProxyState = new MyProxy.CSRescueServiceState();
+        static MyService.CSRescueServiceState _cachedServiceState = new MyService.CSRescueServiceState();
 
         static Transforms()
         {
@@ -27,12 +27,12 @@ namespace Dss.Transforms.TransformCS
 
         public static object CS_Rescue_Proxy_CSRescueServiceState_TO_CS_Rescue_CSRescueServiceState(object transformFrom)
         {
-            return _cachedInstance;
+            return _cachedServiceState;
         }
 
         public static object CS_Rescue_CSRescueServiceState_TO_CS_Rescue_Proxy_CSRescueServiceState(object transformFrom)
         {
-            return _cachedInstance0;
+            return _cachedProxyState;
         }
     }
 }
